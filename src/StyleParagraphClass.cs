@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+  /// <summary>
+  /// Same coclass pattern as the outline wrapper, with its own Guid; only the owning style is
+  /// exposed.
+  /// </summary>
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ComImport]
+  [ClassInterface(ClassInterfaceType.None)]
+  [Guid("f3110091-1771-7086-4dfa-3a9e19087e76")]
+  public class StyleParagraphClass : VGCore.IVGStyleParagraph, StyleParagraph
+  {
+    /// <summary>
+    /// DispId 1610743808 is reused across wrapper classes because ids are scoped per interface.
+    /// </summary>
+    [DispId(1610743808)]
+    public virtual extern VGCore.Style Style
+    {
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+  }
+}
