@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ArrowHeadClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110005-1771-7086-4DFA-3A9E19087E76")]
+    public interface ArrowHead : global::VGCore.IVGArrowHead
+    {
+    }
+
     /// <summary>
     /// COM-imported class with no managed body; every member is an extern InternalCall that the
     /// runtime forwards to the COM object behind it, so it cannot be given managed logic here.

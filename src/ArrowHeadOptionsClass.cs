@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ArrowHeadOptionsClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110006-1771-7086-4DFA-3A9E19087E76")]
+    public interface ArrowHeadOptions : global::VGCore.IVGArrowHeadOptions
+    {
+    }
+
     /// <summary>
     /// Wrapper for arrowhead option settings; each get/set pair below shares one DispId and forms
     /// one COM property.

@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ArrowHeadsClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110007-1771-7086-4DFA-3A9E19087E76")]
+    public interface ArrowHeads : global::VGCore.IVGArrowHeads, global::System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Collection wrapper; implementing IEnumerable lets foreach run over the COM collection.
     /// </summary>

@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(BBoxSnapPointClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110008-1771-7086-4DFA-3A9E19087E76")]
+    public interface BBoxSnapPoint : global::VGCore.IVGBBoxSnapPoint
+    {
+    }
+
     /// <summary>
     /// Exposes only the reference-point kind of a bounding-box snap point.
     /// </summary>

@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(BSplineClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F311000A-1771-7086-4DFA-3A9E19087E76")]
+    public interface BSpline : global::VGCore.IVGBSpline
+    {
+    }
+
     /// <summary>
     /// B-spline wrapper; its control points are reached through the collection returned by
     /// get_ControlPoints.

@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(BSplineControlPointClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F311000B-1771-7086-4DFA-3A9E19087E76")]
+    public interface BSplineControlPoint : global::VGCore.IVGBSplineControlPoint
+    {
+    }
+
     /// <summary>
     /// Wrapper for one control point; x, y and Clamped are get/set properties that can also be set
     /// together.

@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(BSplineControlPointsClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F311000C-1771-7086-4DFA-3A9E19087E76")]
+    public interface BSplineControlPoints : global::VGCore.IVGBSplineControlPoints, global::System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Collection of control points; enumerable through the standard COM enumerator.
     /// </summary>

@@ -7,6 +7,11 @@ namespace QuasaVia
     using System.Security.Permissions;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ColorProfileClass)), Guid("F3110013-1771-7086-4DFA-3A9E19087E76")]
+    public interface ColorProfile : IVGColorProfile
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: the runtime creates and forwards calls to the registered object with
     /// this GUID, so the GUID must match the registration. DefaultMember makes Name the value a

@@ -7,6 +7,11 @@ namespace QuasaVia
     using System.Security.Permissions;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ColorProfilesClass)), Guid("F3110014-1771-7086-4DFA-3A9E19087E76")]
+    public interface ColorProfiles : IVGColorProfiles, IEnumerable
+    {
+    }
+
     /// <summary>
     /// Collection wrapper; IEnumerable lets foreach walk the COM enumerator.
     /// </summary>

@@ -7,6 +7,11 @@ namespace QuasaVia
     using System.Security.Permissions;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ColorsClass)), Guid("F3110015-1771-7086-4DFA-3A9E19087E76")]
+    public interface Colors : IVGColors, IEnumerable
+    {
+    }
+
     /// <summary>
     /// Palette colour list wrapper; Parent returns the owning palette.
     /// </summary>

@@ -8,6 +8,11 @@ namespace QuasaVia
     using System.Security.Permissions;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ComponentsClass)), Guid("F3110017-1771-7086-4DFA-3A9E19087E76")]
+    public interface Components : IVGComponents, IEnumerable
+    {
+    }
+
     /// <summary>
     /// Installed-component list; enumeration, indexing and an install check by identifier.
     /// </summary>

@@ -6,6 +6,11 @@ namespace QuasaVia
     using System.Security.Permissions;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ConnectorClass)), Guid("F3110018-1771-7086-4DFA-3A9E19087E76")]
+    public interface Connector : IVGConnector
+    {
+    }
+
     /// <summary>
     /// Connector line wrapper; start and end are snap points, and each property has a getter and
     /// setter.

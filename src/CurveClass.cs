@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(CurveClass))]
+    [Guid("F311001C-1771-7086-4DFA-3A9E19087E76")]
+    public interface Curve : VGCore.IVGCurve
+    {
+    }
+
     /// <summary>
     /// COM coclass for a curve; every member is an extern call dispatched to the host by DispId, so
     /// no body runs in managed code and signatures must match the type library exactly.
@@ -99,7 +106,7 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743821)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern VGCore.SubPath CreateSubPathFromArray([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(VGCore.CurveElement))] ref Array Source, [In] bool Closed = false, [In] int NumElements = -1);
+        public virtual extern VGCore.SubPath CreateSubPathFromArray([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(CurveElement))] ref Array Source, [In] bool Closed = false, [In] int NumElements = -1);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743822)]
         public virtual extern void AppendCurve([In][MarshalAs(UnmanagedType.Interface)] VGCore.Curve Source);
@@ -109,7 +116,7 @@ namespace QuasaVia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743823)]
-        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(VGCore.CurveElement))]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(CurveElement))]
         public virtual extern Array GetCurveInfo();
         /// <summary>
         /// Takes the same record array as GetCurveInfo, and NumElements of -1 is the default count;
@@ -117,7 +124,7 @@ namespace QuasaVia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743824)]
-        public virtual extern int PutCurveInfo([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(VGCore.CurveElement))] ref Array Source, [In] int NumElements = -1);
+        public virtual extern int PutCurveInfo([In][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(CurveElement))] ref Array Source, [In] int NumElements = -1);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743825)]
         public virtual extern void ClearSelection();

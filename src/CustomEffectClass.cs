@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(CustomEffectClass))]
+    [Guid("F311001D-1771-7086-4DFA-3A9E19087E76")]
+    public interface CustomEffect : VGCore.IVGCustomEffect
+    {
+    }
+
     /// <summary>
     /// COM coclass for a custom effect; both members are read-only properties resolved by DispId.
     /// </summary>

@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(CustomShapeClass))]
+    [Guid("F311001E-1771-7086-4DFA-3A9E19087E76")]
+    public interface CustomShape : VGCore.IVGCustomShape
+    {
+    }
+
     /// <summary>
     /// COM coclass for a custom shape, exposing only its type identifier.
     /// </summary>

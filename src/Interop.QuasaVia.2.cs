@@ -7,6 +7,13 @@ namespace QuasaVia
     using VGCore;
     
     
+    [ComImport()]
+    [CoClass(typeof(EffectTwisterDistortionClass))]
+    [Guid("F311003A-1771-7086-4DFA-3A9E19087E76")]
+    public interface EffectTwisterDistortion : IVGEffectTwisterDistortion
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a twister distortion COM object. ComImport with no
     /// ClassInterface means every member is an extern stub routed through COM by the runtime, so
@@ -54,6 +61,13 @@ namespace QuasaVia
         public virtual extern void set_Angle([In] double pVal);
     }
     
+    [ComImport()]
+    [CoClass(typeof(EffectTextOnPathClass))]
+    [Guid("F3110039-1771-7086-4DFA-3A9E19087E76")]
+    public interface EffectTextOnPath : IVGEffectTextOnPath
+    {
+    }
+
     /// <summary>
     /// Wrapper for fitting text to a path. Text and Path are both Shape objects passed as COM
     /// interfaces, so the managed side holds only references into the application's document.
@@ -193,6 +207,13 @@ namespace QuasaVia
         public virtual extern void set_VertPlacement([In] cdrFittedVertPlacement pVal);
     }
     
+    [ComImport()]
+    [CoClass(typeof(EffectPushPullDistortionClass))]
+    [Guid("F3110037-1771-7086-4DFA-3A9E19087E76")]
+    public interface EffectPushPullDistortion : IVGEffectPushPullDistortion
+    {
+    }
+
     /// <summary>
     /// Wrapper for a push-pull distortion. Its single setting, Amplitude, is an int, unlike the
     /// twister's double Angle.
@@ -229,6 +250,13 @@ namespace QuasaVia
         public virtual extern void set_Amplitude([In] int pVal);
     }
     
+    [ComImport()]
+    [CoClass(typeof(EffectLensClass))]
+    [Guid("F3110035-1771-7086-4DFA-3A9E19087E76")]
+    public interface EffectLens : IVGEffectLens
+    {
+    }
+
     /// <summary>
     /// Wrapper for a lens effect. Methods without SpecialName (Freeze, Unfreeze, Ungroup) are plain
     /// COM method calls rather than properties.
@@ -476,6 +504,13 @@ namespace QuasaVia
         public virtual extern void set_PaletteRotation([In] int pVal);
     }
     
+    [ComImport()]
+    [CoClass(typeof(EffectPerspectiveClass))]
+    [Guid("F3110036-1771-7086-4DFA-3A9E19087E76")]
+    public interface EffectPerspective : IVGEffectPerspective
+    {
+    }
+
     /// <summary>
     /// Wrapper for a perspective effect with optional horizontal and vertical vanishing points.
     /// Each point has a Use flag plus X and Y doubles, all as separate COM properties.

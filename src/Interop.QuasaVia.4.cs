@@ -2,6 +2,13 @@
 
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(FountainColorsClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110044-1771-7086-4DFA-3A9E19087E76")]
+    public interface FountainColors : global::VGCore.IVGFountainColors, global::System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// The GUID below is the class identifier the COM runtime looks up when this class is created
     /// with new, so it must match the registered class exactly. With ClassInterfaceType.None no
@@ -103,6 +110,13 @@ namespace QuasaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743817)]
         [global::System.Runtime.CompilerServices.SpecialName]
         public virtual extern global::VGCore.FountainColor get_Last();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(FountainFillClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110045-1771-7086-4DFA-3A9E19087E76")]
+    public interface FountainFill : global::VGCore.IVGFountainFill
+    {
     }
 
     /// <summary>
@@ -459,6 +473,13 @@ namespace QuasaVia
         public virtual extern void set_End2Y([global::System.Runtime.InteropServices.InAttribute()] double pVal);
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GMSMacroClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F31100B8-1771-7086-4DFA-3A9E19087E76")]
+    public interface GMSMacro : global::VGCore.IVGGMSMacro
+    {
+    }
+
     /// <summary>
     /// DefaultMemberAttribute names Name as the default member, which matches DispId 0 on get_Name.
     /// Reading the object without naming a member yields its name.
@@ -499,6 +520,13 @@ namespace QuasaVia
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743811)]
         public virtual extern void Delete();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(GMSMacrosClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F31100B9-1771-7086-4DFA-3A9E19087E76")]
+    public interface GMSMacros : global::VGCore.IVGGMSMacros, global::System.Collections.IEnumerable
+    {
     }
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]

@@ -3,6 +3,12 @@
 namespace QuasaVia {
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ImageClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F31100C9-1771-7086-4DFA-3A9E19087E76")]
+    public interface Image : VGCore.IVGImage {
+    }
+
     /// <summary>
     /// Class defintion for Image
     /// </summary>
@@ -130,6 +136,12 @@ namespace QuasaVia {
         public virtual extern void FlipArea([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int y, [System.Runtime.InteropServices.In()] int Width, [System.Runtime.InteropServices.In()] int Height, [System.Runtime.InteropServices.In()] VGCore.cdrFlipAxes Axes);
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ImageTileClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F31100CB-1771-7086-4DFA-3A9E19087E76")]
+    public interface ImageTile : VGCore.IVGImageTile {
+    }
+
     /// <summary>
     /// Class defintion for ImageTile
     /// </summary>
@@ -289,6 +301,12 @@ namespace QuasaVia {
         }
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ImageTilesClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F31100CA-1771-7086-4DFA-3A9E19087E76")]
+    public interface ImageTiles : VGCore.IVGImageTiles, System.Collections.IEnumerable {
+    }
+
     /// <summary>
     /// Class defintion for ImageTiles
     /// </summary>
@@ -367,6 +385,12 @@ namespace QuasaVia {
         }
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ImportFilterClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F3110050-1771-7086-4DFA-3A9E19087E76")]
+    public interface ImportFilter : VGCore.ICyrofenImportFilter {
+    }
+
     /// <summary>
     /// Class defintion for ImportFilter
     /// </summary>

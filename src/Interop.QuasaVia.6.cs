@@ -5,6 +5,13 @@ namespace QuasaVia
     using System;
     
     
+    [ComImport()]
+    [CoClass(typeof(RectClass))]
+    [Guid("F311006F-1771-7086-4DFA-3A9E19087E76")]
+    public interface Rect : VGCore.IVGRect
+    {
+    }
+
     /// <summary>
     ///Wrapper class for the CoClass Rect
     ///</summary>
@@ -215,6 +222,13 @@ namespace QuasaVia
         public virtual extern double get_CenterY();
     }
     
+    [ComImport()]
+    [CoClass(typeof(RectangleClass))]
+    [Guid("F3110070-1771-7086-4DFA-3A9E19087E76")]
+    public interface Rectangle : VGCore.IVGRectangle
+    {
+    }
+
     /// <summary>
     ///Wrapper class for the CoClass Rectangle
     ///</summary>
@@ -398,6 +412,13 @@ namespace QuasaVia
         public virtual extern void set_RelativeCornerScaling([In()] bool pVal);
     }
     
+    [ComImport()]
+    [CoClass(typeof(RulersClass))]
+    [Guid("F3110071-1771-7086-4DFA-3A9E19087E76")]
+    public interface Rulers : VGCore.IVGRulers
+    {
+    }
+
     /// <summary>
     ///Wrapper class for the CoClass Rulers
     ///</summary>

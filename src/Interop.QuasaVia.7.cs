@@ -6,6 +6,11 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
     
+    [ComImport, CoClass(typeof(SegmentsClass)), Guid("F3110074-1771-7086-4DFA-3A9E19087E76")]
+    public interface Segments : IVGSegments, IEnumerable
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: every member is implemented by the COM object behind it, so member
     /// order and DispIds must match the type library or late-bound calls reach the wrong member.
@@ -19,7 +24,7 @@ namespace QuasaVia
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
-        public virtual extern Curve Parent
+        public virtual extern VGCore.Curve Parent
         {
             [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.Interface)]

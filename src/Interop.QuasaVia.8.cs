@@ -4,6 +4,11 @@ namespace QuasaVia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(StructImportResampleOptionsClass)), Guid("F3110086-1771-7086-4DFA-3A9E19087E76")]
+    public interface StructImportResampleOptions : VGCore.IStructImportResampleOptions
+    {
+    }
+
     /// <summary>
     /// Instantiating this class with new asks COM to create the object registered under this Guid,
     /// so the drawing application's type library must be registered on the machine. Every extern
@@ -44,6 +49,11 @@ namespace QuasaVia
         public virtual extern void set_DpiY([In] int pVal);
     }
 
+    [ComImport, CoClass(typeof(StructOpenOptionsClass)), Guid("F3110087-1771-7086-4DFA-3A9E19087E76")]
+    public interface StructOpenOptions : VGCore.IVGStructOpenOptions
+    {
+    }
+
     /// <summary>
     /// Created the same way as the resample options, from the registered class behind this Guid.
     /// </summary>
@@ -64,6 +74,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1610743810)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern VGCore.StructColorConversionOptions get_ColorConversionOptions();
+    }
+
+    [ComImport, CoClass(typeof(StructPaletteOptionsClass)), Guid("F3110088-1771-7086-4DFA-3A9E19087E76")]
+    public interface StructPaletteOptions : VGCore.IVGStructPaletteOptions
+    {
     }
 
     /// <summary>
@@ -140,6 +155,11 @@ namespace QuasaVia
         public virtual extern object get_Palette();
     }
 
+    [ComImport, CoClass(typeof(StructPasteOptionsClass)), Guid("F3110089-1771-7086-4DFA-3A9E19087E76")]
+    public interface StructPasteOptions : VGCore.IVGStructPasteOptions
+    {
+    }
+
     /// <summary>
     /// Exposes only the colour conversion options used when pasting and has nothing else to set.
     /// </summary>
@@ -152,6 +172,11 @@ namespace QuasaVia
         [DispId(1610743808), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern VGCore.StructColorConversionOptions get_ColorConversionOptions();
+    }
+
+    [ComImport, CoClass(typeof(StructSaveAsOptionsClass)), Guid("F311008A-1771-7086-4DFA-3A9E19087E76")]
+    public interface StructSaveAsOptions : VGCore.IVGStructSaveAsOptions
+    {
     }
 
     /// <summary>
@@ -206,6 +231,11 @@ namespace QuasaVia
         public virtual extern bool get_KeepAppearance();
     }
 
+    [ComImport, CoClass(typeof(StructSpacePropertiesClass)), Guid("F311008B-1771-7086-4DFA-3A9E19087E76")]
+    public interface StructSpaceProperties : VGCore.IVGStructSpaceProperties
+    {
+    }
+
     /// <summary>
     /// Spacing values cross as 4-byte floats. Callers pass float, and a double needs an explicit
     /// cast.
@@ -242,6 +272,11 @@ namespace QuasaVia
         public virtual extern void set_AfterParagraphSpacing([In] float pVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743818), SpecialName]
         public virtual extern float get_AfterParagraphSpacing();
+    }
+
+    [ComImport, CoClass(typeof(StyleCharacterClass)), Guid("F311008D-1771-7086-4DFA-3A9E19087E76")]
+    public interface StyleCharacter : VGCore.IVGStyleCharacter
+    {
     }
 
     /// <summary>

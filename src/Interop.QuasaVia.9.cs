@@ -6,6 +6,13 @@ namespace QuasaVia
     using System.Collections;
     
     
+    [ComImport()]
+    [CoClass(typeof(SubPathsClass))]
+    [Guid("F3110095-1771-7086-4DFA-3A9E19087E76")]
+    public interface SubPaths : VGCore.IVGSubPaths, System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for the application's sub-path collection. The Guid must match the
     /// registered coclass, because ComImport makes the runtime create and bind the object through
@@ -69,6 +76,13 @@ namespace QuasaVia
         public virtual extern VGCore.SubPath get_Last();
     }
     
+    [ComImport()]
+    [CoClass(typeof(SymbolClass))]
+    [Guid("F3110096-1771-7086-4DFA-3A9E19087E76")]
+    public interface Symbol : VGCore.IVGSymbol
+    {
+    }
+
     /// <summary>
     /// Wrapper for a placed symbol instance; the Guid must match the application's registered
     /// coclass.
@@ -95,6 +109,13 @@ namespace QuasaVia
         public virtual extern VGCore.ShapeRange RevertToShapes();
     }
     
+    [ComImport()]
+    [CoClass(typeof(SymbolDefinitionClass))]
+    [Guid("F3110097-1771-7086-4DFA-3A9E19087E76")]
+    public interface SymbolDefinition : VGCore.IVGSymbolDefinition
+    {
+    }
+
     /// <summary>
     /// Wrapper for a symbol definition. Its getter/setter pairs share DispIds, so keep each pair's
     /// ids equal when editing.
@@ -249,6 +270,13 @@ namespace QuasaVia
         public virtual extern VGCore.cdrSymbolType get_Type();
     }
     
+    [ComImport()]
+    [CoClass(typeof(SymbolDefinitionsClass))]
+    [Guid("F3110098-1771-7086-4DFA-3A9E19087E76")]
+    public interface SymbolDefinitions : VGCore.IVGSymbolDefinitions, System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Enumerable collection of symbol definitions, reached by index or by name.
     /// </summary>
@@ -280,6 +308,13 @@ namespace QuasaVia
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
+    [ComImport()]
+    [CoClass(typeof(SymbolLibrariesClass))]
+    [Guid("F3110099-1771-7086-4DFA-3A9E19087E76")]
+    public interface SymbolLibraries : VGCore.IVGSymbolLibraries, System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Collection of symbol libraries that can also add libraries from a file or a folder.
     /// </summary>
@@ -328,6 +363,13 @@ namespace QuasaVia
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
     
+    [ComImport()]
+    [CoClass(typeof(SymbolLibraryClass))]
+    [Guid("F311009A-1771-7086-4DFA-3A9E19087E76")]
+    public interface SymbolLibrary : VGCore.IVGSymbolLibrary
+    {
+    }
+
     /// <summary>
     /// Wrapper for one symbol library and the definitions it holds.
     /// </summary>
@@ -378,6 +420,13 @@ namespace QuasaVia
         public virtual extern VGCore.SymbolDefinition Paste([In()] [Optional()] [MarshalAs(UnmanagedType.BStr)] string Name);
     }
     
+    [ComImport()]
+    [CoClass(typeof(SystemPrintersClass))]
+    [Guid("0A9F0001-6A30-4FB2-B515-6E646D903999")]
+    public interface SystemPrinters : VGCore.IPrnVBAPrinters
+    {
+    }
+
     /// <summary>
     /// Printer collection wrapper. Unlike the other classes in this file its Guid does not follow
     /// the shared F31100xx pattern and its DispIds are small numbers, so they must be kept exactly
@@ -411,6 +460,13 @@ namespace QuasaVia
         public virtual extern VGCore.Printer get_Default();
     }
     
+    [ComImport()]
+    [CoClass(typeof(TextCharactersClass))]
+    [Guid("F311009C-1771-7086-4DFA-3A9E19087E76")]
+    public interface TextCharacters : VGCore.IVGTextCharacters, System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Character collection of a text object; every item is returned as a text range, not a single
     /// character value.

@@ -7,6 +7,13 @@ namespace QuasaVia
     using VGCore;
 
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DocumentsClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110027-1771-7086-4DFA-3A9E19087E76")]
+    public interface Documents : VGCore.IVGDocuments, System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Instances are created and owned by the application through COM; TypeLibType 2 marks the
     /// coclass as creatable, and ClassInterfaceType.None means only the implemented interfaces are
@@ -57,6 +64,13 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743812)]
         public virtual extern int get_Count();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DuotoneClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110028-1771-7086-4DFA-3A9E19087E76")]
+    public interface Duotone : VGCore.IVGDuotone
+    {
     }
 
     /// <summary>
@@ -135,6 +149,13 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743820)]
         public virtual extern bool Save([In(), MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DuotoneInkClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110029-1771-7086-4DFA-3A9E19087E76")]
+    public interface DuotoneInk : VGCore.IVGDuotoneInk
+    {
     }
 
     /// <summary>
@@ -235,6 +256,13 @@ namespace QuasaVia
         public virtual extern void PutHandles([In(), MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object HandleArray, [In()] int NumElements= -1);
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DuotoneOverprintClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F311002A-1771-7086-4DFA-3A9E19087E76")]
+    public interface DuotoneOverprint : VGCore.IVGDuotoneOverprint
+    {
+    }
+
     /// <summary>
     /// Overprint color for a duotone, settable one channel at a time or through SetValues.
     /// </summary>
@@ -297,6 +325,13 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743819)]
         public virtual extern void SetValues([In()] int Cyan, [In()] int Magenta, [In()] int Yellow, [In()] int Black);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(EPSClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F311003D-1771-7086-4DFA-3A9E19087E76")]
+    public interface EPS : VGCore.IVGEPS
+    {
     }
 
     /// <summary>
@@ -370,6 +405,13 @@ namespace QuasaVia
         [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_BSTR)]
         [DispId(1610743817)]
         public virtual extern System.Array get_DCSFileNames();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(EdgeSnapPointClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F311002B-1771-7086-4DFA-3A9E19087E76")]
+    public interface EdgeSnapPoint : VGCore.IVGEdgeSnapPoint
+    {
     }
 
     /// <summary>

@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+	[ComImport]
+	[CoClass(typeof(StructHyphenationSettingsClass))]
+	[Guid("F3110083-1771-7086-4DFA-3A9E19087E76")]
+	public interface StructHyphenationSettings : VGCore.IVGStructHyphenationSettings
+	{
+	}
+
 	/// <summary>
 	/// Hyphenation settings for individual languages.
 	/// 

@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+	[ComImport]
+	[CoClass(typeof(StructImportCropOptionsClass))]
+	[Guid("F3110084-1771-7086-4DFA-3A9E19087E76")]
+	public interface StructImportCropOptions : VGCore.IStructImportCropOptions
+	{
+	}
+
 	/// <summary>
 	/// The [StructImportCropOptions](StructImportCropOptions_Structure.html)
 	/// object represents the crop data that is passed to the

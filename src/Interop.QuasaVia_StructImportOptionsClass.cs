@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+	[ComImport]
+	[CoClass(typeof(StructImportOptionsClass))]
+	[Guid("F3110085-1771-7086-4DFA-3A9E19087E76")]
+	public interface StructImportOptions : VGCore.IVGStructImportOptions
+	{
+	}
+
 	/// <summary>
 	/// The StructImportOptions structure describes a set of options that can be
 	/// used to customize file import. It is passed as an argument to
@@ -243,7 +250,6 @@ namespace QuasaVia
 		/// TableOutline is hidden in the type library, so it does not show in script browsers, but
 		/// it can still be set and read.
 		/// </summary>
-		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610743834)]
 		public virtual extern VGCore.cdrImportTableOutline TableOutline
 		{

@@ -1,5 +1,12 @@
 namespace QuasaVia
 {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(LayersClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110052-1771-7086-4DFA-3A9E19087E76")]
+    public interface Layers : global::VGCore.IVGLayers, global::System.Collections.IEnumerable
+    {
+    }
+
     /// <summary>
     /// Coclass wrapper for the layer list. The bodies come from the runtime, not from C#: ComImport
     /// plus InternalCall forwards every member to the COM object, so no managed logic or fields can
@@ -93,6 +100,13 @@ namespace QuasaVia
         }
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(LocalizableStringClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F3110053-1771-7086-4DFA-3A9E19087E76")]
+    public interface LocalizableString : global::VGCore.IVGLocalizableString
+    {
+    }
+
     /// <summary>
     /// Coclass wrapper for text stored per language. All members forward to COM as described for
     /// LayersClass, and the Guid and DispIds are tied to the type library in the same way.
@@ -183,6 +197,13 @@ namespace QuasaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743818)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=global::System.Runtime.InteropServices.VarEnum.VT_BSTR)]
         public virtual extern global::System.Array GetLanguages();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(MathUtilsClass))]
+    [global::System.Runtime.InteropServices.GuidAttribute("F31100C5-1771-7086-4DFA-3A9E19087E76")]
+    public interface MathUtils : global::VGCore.IVGMathUtils
+    {
     }
 
     /// <summary>

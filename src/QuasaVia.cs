@@ -5,6 +5,12 @@ namespace QuasaVia {
     using System.Reflection;
     
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GMSManagerClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F3110047-1771-7086-4DFA-3A9E19087E76")]
+    public interface GMSManager : VGCore.IVGGMSManager {
+    }
+
     /// <summary>
     /// Marked ComImport, so the runtime creates the object through COM using the Guid below, and
     /// each extern member forwards to the matching VGCore.IVGGMSManager member. Every signature and
@@ -61,6 +67,12 @@ namespace QuasaVia {
         public virtual extern VGCore.GMSProjects get_Projects();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GMSProjectClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F31100BA-1771-7086-4DFA-3A9E19087E76")]
+    public interface GMSProject : VGCore.IVGGMSProject {
+    }
+
     /// <summary>
     /// DefaultMember "Name" matches DispId 0 on the Name accessors below. Late-bound callers that
     /// use the object as a value therefore get or set Name. Moving the default member breaks them.
@@ -172,6 +184,12 @@ namespace QuasaVia {
         public virtual extern bool get_PasswordProtected();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GMSProjectsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F31100BB-1771-7086-4DFA-3A9E19087E76")]
+    public interface GMSProjects : VGCore.IVGGMSProjects, System.Collections.IEnumerable {
+    }
+
     /// <summary>
     /// Implements IEnumerable, so C# foreach works over the projects through GetEnumerator.
     /// </summary>
@@ -235,6 +253,12 @@ namespace QuasaVia {
                     [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.OptionalAttribute()] string FileName);
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GlobalMacroStorageClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F3110046-1771-7086-4DFA-3A9E19087E76")]
+    public interface GlobalMacroStorage : VGCore._IGlobalMacroStorage, DIVGApplicationEvents_Event {
+    }
+
     /// <summary>
     /// ComSourceInterfaces names the event interface in a string list that ends in two null
     /// characters. The runtime relies on that terminator to parse the list, so keep it when editing
@@ -267,8 +291,30 @@ namespace QuasaVia {
         [System.Runtime.InteropServices.DispIdAttribute(-2147418112)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void set__CodeName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
+        
+        public virtual extern event DIVGApplicationEvents_DocumentOpenEventHandler DocumentOpen;
+        public virtual extern event DIVGApplicationEvents_DocumentNewEventHandler DocumentNew;
+        public virtual extern event DIVGApplicationEvents_DocumentCloseEventHandler DocumentClose;
+        public virtual extern event DIVGApplicationEvents_DocumentBeforeSaveEventHandler DocumentBeforeSave;
+        public virtual extern event DIVGApplicationEvents_DocumentAfterSaveEventHandler DocumentAfterSave;
+        public virtual extern event DIVGApplicationEvents_DocumentBeforePrintEventHandler DocumentBeforePrint;
+        public virtual extern event DIVGApplicationEvents_DocumentAfterPrintEventHandler DocumentAfterPrint;
+        public virtual extern event DIVGApplicationEvents_DocumentBeforeExportEventHandler DocumentBeforeExport;
+        public virtual extern event DIVGApplicationEvents_DocumentAfterExportEventHandler DocumentAfterExport;
+        public virtual extern event DIVGApplicationEvents_QueryDocumentCloseEventHandler QueryDocumentClose;
+        public virtual extern event DIVGApplicationEvents_QueryDocumentPrintEventHandler QueryDocumentPrint;
+        public virtual extern event DIVGApplicationEvents_QueryDocumentExportEventHandler QueryDocumentExport;
+        public virtual extern event DIVGApplicationEvents_OnPluginCommandEventHandler OnPluginCommand;
+        public virtual extern event DIVGApplicationEvents_OnUpdatePluginCommandEventHandler OnUpdatePluginCommand;
+        public virtual extern event DIVGApplicationEvents_OnApplicationEventEventHandler OnApplicationEvent;
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GridClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F3110048-1771-7086-4DFA-3A9E19087E76")]
+    public interface Grid : VGCore.IVGGrid {
+    }
+
     /// <summary>
     /// Grid settings of a document. Each property's getter and setter share one dispatch id.
     /// </summary>
@@ -366,6 +412,12 @@ namespace QuasaVia {
         public virtual extern void set_SpacingY([System.Runtime.InteropServices.In()] double pVal);
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(GuideClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F3110049-1771-7086-4DFA-3A9E19087E76")]
+    public interface Guide : VGCore.IVGGuide {
+    }
+
     /// <summary>
     /// A guide line. Its position can be given either as two points or as one point plus an angle.
     /// </summary>

@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+  [ComImport]
+  [CoClass(typeof(StyleOutlineClass))]
+  [Guid("f3110090-1771-7086-4dfa-3a9e19087e76")]
+  public interface StyleOutline : VGCore.IVGStyleOutline
+  {
+  }
+
   /// <summary>
   /// COM coclass wrapper: members are extern and dispatched through the runtime callable wrapper,
   /// so the Guid and DispIds must match the type library exactly or calls bind to the wrong member.

@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+  [ComImport]
+  [CoClass(typeof(StyleParagraphClass))]
+  [Guid("f3110091-1771-7086-4dfa-3a9e19087e76")]
+  public interface StyleParagraph : VGCore.IVGStyleParagraph
+  {
+  }
+
   /// <summary>
   /// Same coclass pattern as the outline wrapper, with its own Guid; only the owning style is
   /// exposed.

@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+  [ComImport]
+  [CoClass(typeof(StyleSheetClass))]
+  [Guid("f3110093-1771-7086-4dfa-3a9e19087e76")]
+  public interface StyleSheet : VGCore.IVGStyleSheet
+  {
+  }
+
   /// <summary>
   /// Style sheet coclass: collection getters, creation, lookup, file import and export, and
   /// colour-style management all go through dispatch.

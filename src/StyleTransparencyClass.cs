@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+  [ComImport]
+  [CoClass(typeof(StyleTransparencyClass))]
+  [Guid("f31100c8-1771-7086-4dfa-3a9e19087e76")]
+  public interface StyleTransparency : VGCore.IVGStyleTransparency
+  {
+  }
+
   /// <summary>
   /// Transparency style coclass; the attribute order differs from the other wrappers but has no
   /// effect.

@@ -6,6 +6,11 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ToolShapeAttributesClass)), Guid("F31100C6-1771-7086-4DFA-3A9E19087E76")]
+    public interface ToolShapeAttributes : IVGToolShapeAttributes
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper: each member is an extern InternalCall dispatched by the runtime to the
     /// registered COM object with the same DispId, so the DispId values must match the type library

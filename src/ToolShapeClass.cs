@@ -6,6 +6,11 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ToolShapeClass)), Guid("F31100C7-1771-7086-4DFA-3A9E19087E76")]
+    public interface ToolShape : IVGToolShape
+    {
+    }
+
     /// <summary>
     /// Coclass for a custom shape; the application calls OnGenerateShape on it to build the shape's
     /// geometry.

@@ -6,6 +6,11 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ToolStateAttributesClass)), Guid("F31100BF-1771-7086-4DFA-3A9E19087E76")]
+    public interface ToolStateAttributes : IVGToolStateAttributes
+    {
+    }
+
     /// <summary>
     /// Handle that the application passes to OnStartState, letting a tool state set window
     /// behaviour and call back into the drawing window.

@@ -6,6 +6,11 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
     using VGCore;
 
+    [ComImport, CoClass(typeof(ToolStateClass)), Guid("F31100C0-1771-7086-4DFA-3A9E19087E76")]
+    public interface ToolState : IVGToolState
+    {
+    }
+
     /// <summary>
     /// Coclass for a tool state; the application sends it mouse, keyboard, timer and lifecycle
     /// events.

@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(TreeNodesClass))]
+    [Guid("F31100AE-1771-7086-4DFA-3A9E19087E76")]
+    public interface TreeNodes : VGCore.IVGTreeNodes, IEnumerable
+    {
+    }
+
     /// <summary>
     /// COM coclass wrapper; every member is implemented by the runtime through the COM object, so
     /// this class has no managed state or bodies to edit.

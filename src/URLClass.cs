@@ -5,6 +5,13 @@ using VGCore;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(URLClass))]
+    [Guid("F31100AF-1771-7086-4DFA-3A9E19087E76")]
+    public interface URL : IVGURL
+    {
+    }
+
     /// <summary>
     /// Wraps a shape hyperlink; each getter and setter pair shares one DispId because COM treats
     /// them as get and put of one property.

@@ -5,6 +5,13 @@ using VGCore;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(UserSnapPointClass))]
+    [Guid("F31100B0-1771-7086-4DFA-3A9E19087E76")]
+    public interface UserSnapPoint : IVGUserSnapPoint
+    {
+    }
+
     /// <summary>
     /// Wraps a user snap point; ID has only a getter, so it cannot be set through this class.
     /// </summary>

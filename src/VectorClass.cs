@@ -5,6 +5,13 @@ using VGCore;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(VectorClass))]
+    [Guid("F31100C3-1771-7086-4DFA-3A9E19087E76")]
+    public interface Vector : IVGVector
+    {
+    }
+
     /// <summary>
     /// Wraps a geometric vector; x, y, Length and Angle each pair a getter and setter under one
     /// DispId, so they act as one COM property each.

@@ -5,6 +5,13 @@ using VGCore;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(ViewClass))]
+    [Guid("F31100B1-1771-7086-4DFA-3A9E19087E76")]
+    public interface View : IVGView
+    {
+    }
+
     /// <summary>
     /// Wraps a saved view; property pairs share a DispId, and all logic runs in the application.
     /// </summary>

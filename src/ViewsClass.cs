@@ -6,6 +6,13 @@ using VGCore;
 
 namespace QuasaVia
 {
+    [ComImport]
+    [CoClass(typeof(ViewsClass))]
+    [Guid("F31100B2-1771-7086-4DFA-3A9E19087E76")]
+    public interface Views : IVGViews, IEnumerable
+    {
+    }
+
     /// <summary>
     /// Wraps the document's collection of saved views; its Parent is the Document.
     /// </summary>

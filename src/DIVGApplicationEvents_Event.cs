@@ -1,0 +1,27 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+    /// <summary>
+    /// The host's application events as .NET events, one for each DIVGApplicationEvents method.
+    /// </summary>
+    [ComVisible(false)]
+    public interface DIVGApplicationEvents_Event
+    {
+        event DIVGApplicationEvents_DocumentOpenEventHandler DocumentOpen;
+        event DIVGApplicationEvents_DocumentNewEventHandler DocumentNew;
+        event DIVGApplicationEvents_DocumentCloseEventHandler DocumentClose;
+        event DIVGApplicationEvents_DocumentBeforeSaveEventHandler DocumentBeforeSave;
+        event DIVGApplicationEvents_DocumentAfterSaveEventHandler DocumentAfterSave;
+        event DIVGApplicationEvents_DocumentBeforePrintEventHandler DocumentBeforePrint;
+        event DIVGApplicationEvents_DocumentAfterPrintEventHandler DocumentAfterPrint;
+        event DIVGApplicationEvents_DocumentBeforeExportEventHandler DocumentBeforeExport;
+        event DIVGApplicationEvents_DocumentAfterExportEventHandler DocumentAfterExport;
+        event DIVGApplicationEvents_QueryDocumentCloseEventHandler QueryDocumentClose;
+        event DIVGApplicationEvents_QueryDocumentPrintEventHandler QueryDocumentPrint;
+        event DIVGApplicationEvents_QueryDocumentExportEventHandler QueryDocumentExport;
+        event DIVGApplicationEvents_OnPluginCommandEventHandler OnPluginCommand;
+        event DIVGApplicationEvents_OnUpdatePluginCommandEventHandler OnUpdatePluginCommand;
+        event DIVGApplicationEvents_OnApplicationEventEventHandler OnApplicationEvent;
+    }
+}
