@@ -3,9 +3,11 @@ using System.Runtime.InteropServices;
 namespace QuasaVia
 {
     /// <summary>
-    /// The host's application events as .NET events, one for each DIVGApplicationEvents method.
+    /// The host's application events as .NET events, one for each DIVGApplicationEvents method. The
+    /// runtime answers `+=` on a class that implements it with the provider named below.
     /// </summary>
     [ComVisible(false)]
+    [ComEventInterface(typeof(VGCore.DIVGApplicationEvents), typeof(DIVGApplicationEvents_EventProvider))]
     public interface DIVGApplicationEvents_Event
     {
         event DIVGApplicationEvents_DocumentOpenEventHandler DocumentOpen;

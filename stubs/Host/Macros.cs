@@ -7,9 +7,9 @@ namespace Host
     using System.Collections.Generic;
     using System.IO;
 
-    /// <summary>Hands a host object over as a COM pointer, typed by one of QuasaVia's classes.</summary>
     public static class Com
     {
+        /// <summary>Hands a host object over as a COM pointer, typed by one of QuasaVia's classes.</summary>
         public static T Wrap<T>(object hostObject)
         {
             var unknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(hostObject);
@@ -21,6 +21,17 @@ namespace Host
             {
                 System.Runtime.InteropServices.Marshal.Release(unknown);
             }
+        }
+
+        /// <summary>Finds an item of a host collection by its 1-based index or by its name.</summary>
+        internal static T Find<T>(List<T> list, object indexOrName, Func<T, string> name) where T : class
+        {
+            var text = indexOrName as string;
+            var found = text != null
+                ? list.Find(x => string.Equals(name(x), text, StringComparison.OrdinalIgnoreCase))
+                : Convert.ToInt32(indexOrName) >= 1 && Convert.ToInt32(indexOrName) <= list.Count ? list[Convert.ToInt32(indexOrName) - 1] : null;
+            if (found == null) throw new ArgumentException("Nothing named or numbered " + indexOrName + " is here.", "IndexOrName");
+            return found;
         }
     }
 
@@ -57,15 +68,7 @@ namespace Host
         public IEnumerator GetEnumerator() { return List.ToArray().GetEnumerator(); }
         public int get_Count() { return List.Count; }
 
-        public VGCore.GMSProject get_Item(object IndexOrName)
-        {
-            var name = IndexOrName as string;
-            var found = name != null
-                ? List.Find(p => string.Equals(p.get_Name(), name, StringComparison.OrdinalIgnoreCase))
-                : Convert.ToInt32(IndexOrName) >= 1 && Convert.ToInt32(IndexOrName) <= List.Count ? List[Convert.ToInt32(IndexOrName) - 1] : null;
-            if (found == null) throw new ArgumentException("No GMS project " + IndexOrName + " is loaded.", "IndexOrName");
-            return found;
-        }
+        public VGCore.GMSProject get_Item(object IndexOrName) { return Com.Find(List, IndexOrName, p => p.get_Name()); }
 
         public VGCore.GMSProject Load(string FileName, bool CopyFile, bool ForAllUsers)
         {
@@ -135,15 +138,7 @@ namespace Host
         public IEnumerator GetEnumerator() { return List.ToArray().GetEnumerator(); }
         public int get_Count() { return List.Count; }
 
-        public VGCore.GMSMacro get_Item(object IndexOrName)
-        {
-            var name = IndexOrName as string;
-            var found = name != null
-                ? List.Find(m => string.Equals(m.get_Name(), name, StringComparison.OrdinalIgnoreCase))
-                : Convert.ToInt32(IndexOrName) >= 1 && Convert.ToInt32(IndexOrName) <= List.Count ? List[Convert.ToInt32(IndexOrName) - 1] : null;
-            if (found == null) throw new ArgumentException("No macro " + IndexOrName + " in this project.", "IndexOrName");
-            return found;
-        }
+        public VGCore.GMSMacro get_Item(object IndexOrName) { return Com.Find(List, IndexOrName, m => m.get_Name()); }
 
         public VGCore.GMSMacro Create(string Name)
         {
