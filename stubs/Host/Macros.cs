@@ -171,7 +171,7 @@ namespace Host
 
         public string get_Name() { return name; }
         public void Run() { Runs++; }
-        public void Edit() { }
+        public void Edit() { } // the stand-in has no macro editor to open
         public void Delete() { macros.Remove(this); }
     }
 }

@@ -117,6 +117,9 @@ namespace QuasaVia.Tests
 
             Assert.Equal(new[] { "second Cmd" }, heard);
             Assert.Equal(1, host.Sinks);
+
+            events.OnPluginCommand -= first;
+            Assert.Equal(1, host.Sinks);
         }
     }
 }
