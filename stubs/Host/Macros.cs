@@ -125,7 +125,6 @@ namespace Host
         public void set_Dirty(bool pVal) { dirty = pVal; }
         public bool get_Locked() { return false; }
         public bool get_PasswordProtected() { return false; }
-        internal void Changed() { dirty = true; }
     }
 
     public class GMSMacros : VGCore.IVGGMSMacros, VGCore.GMSMacros, QuasaVia.GMSMacros
@@ -144,14 +143,14 @@ namespace Host
         {
             var macro = new GMSMacro(this, Name);
             List.Add(macro);
-            project.Changed();
+            project.set_Dirty(true);
             return macro;
         }
 
         internal void Remove(GMSMacro macro)
         {
             List.Remove(macro);
-            project.Changed();
+            project.set_Dirty(true);
         }
     }
 
