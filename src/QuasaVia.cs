@@ -292,20 +292,35 @@ namespace QuasaVia {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         public virtual extern void set__CodeName([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
         
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentOpenEventHandler DocumentOpen;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentNewEventHandler DocumentNew;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentCloseEventHandler DocumentClose;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentBeforeSaveEventHandler DocumentBeforeSave;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentAfterSaveEventHandler DocumentAfterSave;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentBeforePrintEventHandler DocumentBeforePrint;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentAfterPrintEventHandler DocumentAfterPrint;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentBeforeExportEventHandler DocumentBeforeExport;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_DocumentAfterExportEventHandler DocumentAfterExport;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_QueryDocumentCloseEventHandler QueryDocumentClose;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_QueryDocumentPrintEventHandler QueryDocumentPrint;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_QueryDocumentExportEventHandler QueryDocumentExport;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_OnPluginCommandEventHandler OnPluginCommand;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_OnUpdatePluginCommandEventHandler OnUpdatePluginCommand;
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event DIVGApplicationEvents_OnApplicationEventEventHandler OnApplicationEvent;
     }
     

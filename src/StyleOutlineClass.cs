@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace QuasaVia
@@ -23,6 +24,7 @@ namespace QuasaVia
     [DispId(1610743808)]
     public virtual extern VGCore.Style Style
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -34,8 +36,10 @@ namespace QuasaVia
     [DispId(1610743809)]
     public virtual extern VGCore.cdrOutlineType Type
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
       // In-only parameter: the new value is marshalled to the object and nothing is copied back.
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -43,7 +47,9 @@ namespace QuasaVia
     [DispId(1610743811)]
     public virtual extern bool Overprint
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -51,7 +57,9 @@ namespace QuasaVia
     [DispId(1610743813)]
     public virtual extern bool BehindFill
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -59,7 +67,9 @@ namespace QuasaVia
     [DispId(1610743815)]
     public virtual extern bool ScaleWithShape
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -71,7 +81,9 @@ namespace QuasaVia
     [DispId(1610743817)]
     public virtual extern double Width
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -83,8 +95,10 @@ namespace QuasaVia
     [DispId(1610743819)]
     public virtual extern VGCore.Color Color
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       [param: MarshalAs(UnmanagedType.Interface)]
       set;
@@ -93,7 +107,9 @@ namespace QuasaVia
     [DispId(1610743821)]
     public virtual extern bool OverlapArrow
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -101,7 +117,9 @@ namespace QuasaVia
     [DispId(1610743823)]
     public virtual extern bool ShareArrow
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -109,7 +127,9 @@ namespace QuasaVia
     [DispId(1610743825)]
     public virtual extern double MiterLimit
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -121,7 +141,9 @@ namespace QuasaVia
     [DispId(1610743827)]
     public virtual extern int NibStretch
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -129,7 +151,9 @@ namespace QuasaVia
     [DispId(1610743829)]
     public virtual extern double NibAngle
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -137,7 +161,9 @@ namespace QuasaVia
     [DispId(1610743831)]
     public virtual extern double WidelineWidth
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -145,7 +171,9 @@ namespace QuasaVia
     [DispId(1610743833)]
     public virtual extern VGCore.cdrOutlineLineCaps LineCaps
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -153,7 +181,9 @@ namespace QuasaVia
     [DispId(1610743835)]
     public virtual extern VGCore.cdrOutlineLineJoin LineJoin
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -161,7 +191,9 @@ namespace QuasaVia
     [DispId(1610743837)]
     public virtual extern VGCore.cdrOutlineJustification Justification
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -169,7 +201,9 @@ namespace QuasaVia
     [DispId(1610743839)]
     public virtual extern VGCore.cdrOutlineDashAdjust AdjustDashes
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }

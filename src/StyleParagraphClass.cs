@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace QuasaVia
@@ -26,6 +27,7 @@ namespace QuasaVia
     [DispId(1610743808)]
     public virtual extern VGCore.Style Style
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }

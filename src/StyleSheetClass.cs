@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace QuasaVia
@@ -23,6 +24,7 @@ namespace QuasaVia
     [DispId(1610743808)]
     public virtual extern VGCore.Styles Styles
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -30,6 +32,7 @@ namespace QuasaVia
     [DispId(1610743809)]
     public virtual extern VGCore.Styles StyleSets
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -37,6 +40,7 @@ namespace QuasaVia
     [DispId(1610743810)]
     public virtual extern VGCore.Styles ObjectDefaults
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -44,6 +48,7 @@ namespace QuasaVia
     [DispId(1610743811)]
     public virtual extern VGCore.Styles AllStyles
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -51,6 +56,7 @@ namespace QuasaVia
     [DispId(1610743812)]
     public virtual extern VGCore.Styles AllStyleSets
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -60,6 +66,7 @@ namespace QuasaVia
     /// COMException rather than assuming a value.
     /// </summary>
     [DispId(1610743813)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Style FindStyle([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
@@ -68,26 +75,32 @@ namespace QuasaVia
     /// default an existing style with the same name is not overwritten.
     /// </summary>
     [DispId(1610743814)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Styles CreateStyleFromShape([In] [MarshalAs(UnmanagedType.Interface)] VGCore.Shape Shape, [In] [MarshalAs(UnmanagedType.BStr)] string Category, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
     [DispId(1610743815)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Styles CreateStyleFromShapeRange([In] [MarshalAs(UnmanagedType.Interface)] VGCore.ShapeRange ShapeRange, [In] [MarshalAs(UnmanagedType.BStr)] string Category, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
     [DispId(1610743816)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Styles CreateStyleFromTextRange([In] [MarshalAs(UnmanagedType.Interface)] VGCore.TextRange TextRange, [In] [MarshalAs(UnmanagedType.BStr)] string Category, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
     [DispId(1610743817)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Styles CreateStyleSetFromShape([In] [MarshalAs(UnmanagedType.Interface)] VGCore.Shape Shape, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
     [DispId(1610743818)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Styles CreateStyleSetFromShapeRange([In] [MarshalAs(UnmanagedType.Interface)] VGCore.ShapeRange ShapeRange, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
     [DispId(1610743819)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Styles CreateStyleSetFromTextRange([In] [MarshalAs(UnmanagedType.Interface)] VGCore.TextRange TextRange, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
@@ -95,10 +108,12 @@ namespace QuasaVia
     /// Category comes first and is required; BasedOn and Name are optional and can be left out.
     /// </summary>
     [DispId(1610743820)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Style CreateStyle([In] [MarshalAs(UnmanagedType.BStr)] string Category, [In] [MarshalAs(UnmanagedType.BStr)] [Optional] string BasedOn, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
     [DispId(1610743821)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Style CreateStyleSet([In] [Optional] [MarshalAs(UnmanagedType.BStr)] string BasedOn, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string Name, [In] bool ReplaceExisting = false);
 
@@ -107,6 +122,7 @@ namespace QuasaVia
     /// content; the bool result reports the outcome.
     /// </summary>
     [DispId(1610743822)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool Export([In] [MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool Styles = false, [In] bool StyleSets = false, [In] bool ObjectDefaults = false, [In] bool ColorStyles = false);
 
     /// <summary>
@@ -114,11 +130,13 @@ namespace QuasaVia
     /// the flags shift by one.
     /// </summary>
     [DispId(1610743823)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern bool Import([In] [MarshalAs(UnmanagedType.BStr)] string FileName, [In] bool MergeStyles = false, [In] bool Styles = false, [In] bool StyleSets = false, [In] bool ObjectDefaults = false, [In] bool ColorStyles = false);
 
     [DispId(1610743824)]
     public virtual extern VGCore.Colors AllColorStyles
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -128,6 +146,7 @@ namespace QuasaVia
     /// omitted.
     /// </summary>
     [DispId(1610743825)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern VGCore.Color CreateColorStyle([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Interface)] VGCore.Color Color, [In] int HarmonyIndex = -1, [In] int IndexInHarmony = -1, [In] bool ReplaceExisting = false);
 
@@ -135,9 +154,11 @@ namespace QuasaVia
     /// Removes every colour style in one call, with no argument to limit its scope.
     /// </summary>
     [DispId(1610743826)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void DeleteAllColorStyles();
 
     [DispId(1610743827)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void DeleteColorStyle([In] [MarshalAs(UnmanagedType.BStr)] string Name);
 
     /// <summary>
@@ -145,6 +166,7 @@ namespace QuasaVia
     /// is decided by the COM object.
     /// </summary>
     [DispId(1610743828)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void RenameColorStyle([In] [MarshalAs(UnmanagedType.BStr)] string OldName, [In] [MarshalAs(UnmanagedType.BStr)] string NewName);
   }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace QuasaVia
@@ -23,6 +24,7 @@ namespace QuasaVia
     [DispId(1610743808)]
     public virtual extern VGCore.Style Style
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -33,6 +35,7 @@ namespace QuasaVia
     [DispId(1610743809)]
     public virtual extern VGCore.StyleFill Fill
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
@@ -40,7 +43,9 @@ namespace QuasaVia
     [DispId(1610743810)]
     public virtual extern VGCore.cdrMergeMode Mode
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -52,7 +57,9 @@ namespace QuasaVia
     [DispId(1610743812)]
     public virtual extern double UniformTransparency
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -60,7 +67,9 @@ namespace QuasaVia
     [DispId(1610743814)]
     public virtual extern double WhiteTransparency
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -68,7 +77,9 @@ namespace QuasaVia
     [DispId(1610743816)]
     public virtual extern double BlackTransparency
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }
@@ -80,7 +91,9 @@ namespace QuasaVia
     [DispId(1610743818)]
     public virtual extern VGCore.cdrTransparencyAppliedTo AppliesTo
     {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [param: In]
       set;
     }

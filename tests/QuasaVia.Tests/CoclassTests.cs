@@ -15,8 +15,10 @@ namespace QuasaVia.Tests
             return attribute?.Value;
         }
 
-        // A member that no VGCore interface member stands behind aborts Mono when it is called, and one
-        // whose DispId differs from its interface member's reaches another member for late-bound callers.
+        // A member that no VGCore interface member stands behind aborts Mono when it is called, one
+        // whose DispId differs from its interface member's reaches another member for late-bound callers,
+        // and one not marked InternalCall has no body for the runtime to forward to the host: calling it
+        // crashes the process.
         [Fact]
         public void EveryMemberOfEveryCoclassForwardsToItsVGCoreInterfaceUnderTheSameDispId()
         {
@@ -33,6 +35,12 @@ namespace QuasaVia.Tests
                 from method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 where !type.GetInterfaces().Any(i => type.GetInterfaceMap(i).TargetMethods.Contains(method))
                 select type.Name + "." + method.Name + " has no interface member");
+            faults.AddRange(
+                from type in typeof(GMSManagerClass).Assembly.GetTypes()
+                where type.IsClass && type.IsImport
+                from method in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                where (method.GetMethodImplementationFlags() & MethodImplAttributes.InternalCall) == 0
+                select type.Name + "." + method.Name + " is not InternalCall");
             Assert.Empty(faults);
         }
     }
