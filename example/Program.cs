@@ -20,7 +20,17 @@ namespace Example
             var manager = Host.Com.Wrap<GMSManagerClass>(new Host.GMSManager(folder, folder));
             var projects = Host.Com.Wrap<GMSProjectsClass>(manager.get_Projects());
             foreach (var file in args)
-                projects.Load(file);
+            {
+                try
+                {
+                    projects.Load(file);
+                }
+                catch (Exception e)
+                {
+                    Console.Error.WriteLine("error: cannot load " + file + ": " + e.Message);
+                    return 1;
+                }
+            }
 
             Console.WriteLine(projects.get_Count() + " GMS projects loaded");
             GMSProjectClass first = null;
